@@ -1,0 +1,85 @@
+using System;
+using System.Runtime.Serialization;
+using IKVM.Attributes;
+using java.io;
+using javax.xml.bind.annotation;
+
+namespace be.belvilio.ehealth.commons.protocol.v2
+{
+	/// <summary>
+	/// Paged response carrying the inherited required Status plus the Offset and MaxElements that
+	/// were applied.
+	/// </summary>
+	[Serializable]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+	[XmlType(name = "PaginationResponseType")]
+	[IKVM.Attributes.Implements(new string[]
+	{
+		"java.io.Serializable"
+	})]
+	public class PaginationResponseType : ResponseType, java.io.Serializable.__Interface
+	{
+		private const long serialVersionUID = 1L;
+
+		// Attributes, not elements, so they stay outside ResponseType's propOrder of status.
+		[XmlAttribute(name = "Offset", required = true)]
+		protected internal int offset;
+
+		// Defaults to 0 if the server never sets it, and is still written.
+		[XmlAttribute(name = "MaxElements", required = true)]
+		protected internal int maxElements;
+
+		[LineNumberTable(41)]
+		public PaginationResponseType()
+		{
+		}
+
+		[LineNumberTable(57)]
+		public virtual int getOffset()
+		{
+			return this.offset;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159,
+			126,
+			98,
+			104
+		})]
+		public virtual void setOffset(int value)
+		{
+			this.offset = value;
+		}
+
+		[LineNumberTable(73)]
+		public virtual int getMaxElements()
+		{
+			return this.maxElements;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159,
+			122,
+			98,
+			104
+		})]
+		public virtual void setMaxElements(int value)
+		{
+			this.maxElements = value;
+		}
+
+		[HideFromJava]
+		public static implicit operator java.io.Serializable(PaginationResponseType i)
+		{
+			return java.io.Serializable.Cast(i);
+		}
+
+		// Restoration goes through ResponseType's IKVM reader, which covers these fields as well.
+		[HideFromJava]
+		protected PaginationResponseType(SerializationInfo i, StreamingContext v) : base(i, v)
+		{
+		}
+	}
+}
