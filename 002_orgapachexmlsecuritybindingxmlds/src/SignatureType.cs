@@ -10,7 +10,7 @@ namespace org.apache.xml.security.binding.xmldsig
 	/// directly and skips the accessors. The propOrder fixes the child order as SignedInfo,
 	/// SignatureValue, KeyInfo, Object, and renaming a field breaks that mapping.
 	/// </summary>
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "SignatureType", @namespace = "http://www.w3.org/2000/09/xmldsig#", propOrder = new string[]
 	{
 		"signedInfo",

@@ -9,7 +9,7 @@ namespace org.apache.xml.security.binding.xmldsig
 	/// Binds SignatureValue. The element text maps to the byte array, and JAXB converts it to and
 	/// from base64Binary by default for byte[].
 	/// </summary>
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "SignatureValueType", @namespace = "http://www.w3.org/2000/09/xmldsig#", propOrder = new string[]
 	{
 		"value"

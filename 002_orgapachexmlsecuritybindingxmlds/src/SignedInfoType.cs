@@ -9,7 +9,7 @@ namespace org.apache.xml.security.binding.xmldsig
 	/// Binds SignedInfo. The propOrder fixes the child order as CanonicalizationMethod,
 	/// SignatureMethod, then the Reference elements.
 	/// </summary>
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "SignedInfoType", @namespace = "http://www.w3.org/2000/09/xmldsig#", propOrder = new string[]
 	{
 		"canonicalizationMethod",

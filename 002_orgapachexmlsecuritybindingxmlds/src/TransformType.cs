@@ -10,7 +10,7 @@ namespace org.apache.xml.security.binding.xmldsig
 	/// Binds Transform. The content can mix text, XPath elements and any other elements, in the
 	/// order they appear in the document.
 	/// </summary>
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "TransformType", @namespace = "http://www.w3.org/2000/09/xmldsig#", propOrder = new string[]
 	{
 		"content"

@@ -7,7 +7,7 @@ namespace org.apache.xml.security.binding.xmldsig
 	/// <summary>
 	/// Binds the Transforms wrapper, which holds an ordered sequence of Transform elements.
 	/// </summary>
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "TransformsType", @namespace = "http://www.w3.org/2000/09/xmldsig#", propOrder = new string[]
 	{
 		"transform"

@@ -8,7 +8,7 @@ namespace org.apache.xml.security.binding.xmldsig
 	/// Binds X509Data. All of its children go into a single list, in document order, with no
 	/// separate field for each kind.
 	/// </summary>
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "X509DataType", @namespace = "http://www.w3.org/2000/09/xmldsig#", propOrder = new string[]
 	{
 		"x509IssuerSerialOrX509SKIOrX509SubjectName"

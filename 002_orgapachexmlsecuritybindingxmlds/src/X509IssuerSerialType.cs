@@ -8,7 +8,7 @@ namespace org.apache.xml.security.binding.xmldsig
 	/// <summary>
 	/// Binds X509IssuerSerial, with the issuer name first and then the serial number.
 	/// </summary>
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "X509IssuerSerialType", @namespace = "http://www.w3.org/2000/09/xmldsig#", propOrder = new string[]
 	{
 		"x509IssuerName",

@@ -9,7 +9,7 @@ namespace org.apache.xml.security.binding.xmldsig.pss
 	/// Binds the MGF element in the xmldsig-more namespace. Its DigestMethod child lives in the
 	/// core xmldsig namespace.
 	/// </summary>
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[XmlType(name = "MaskGenerationFunctionType", @namespace = "http://www.w3.org/2007/05/xmldsig-more#", propOrder = new string[]
 	{
 		"digestMethod"

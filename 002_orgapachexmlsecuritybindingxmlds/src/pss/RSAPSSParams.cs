@@ -7,7 +7,7 @@ namespace org.apache.xml.security.binding.xmldsig.pss
 	/// Root element wrapper for RSAPSSParams. The empty type name makes it an anonymous type, so it
 	/// adds only the root binding to RSAPSSParamsType.
 	/// </summary>
-	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlRootElement(name = "RSAPSSParams", @namespace = "http://www.w3.org/2007/05/xmldsig-more#")]
 	[XmlType(name = "")]
 	public class RSAPSSParams : RSAPSSParamsType

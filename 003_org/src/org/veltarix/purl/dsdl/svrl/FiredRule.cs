@@ -5,8 +5,6 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
-using javax.xml.datatype;
-using javax.xml.validation;
 using org.veltarix.purl.dsdl.svrl;
 using Object = java.lang.Object;
 

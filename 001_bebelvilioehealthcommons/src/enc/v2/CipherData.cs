@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.Serialization;
+using System.Security;
+using IKVM.Attributes;
+using javax.xml.bind.annotation;
+
+namespace be.belvilio.ehealth.commons.enc.v2
+{
+	/// <summary>
+	/// Cipher data of the enc v2 namespace.
+	/// </summary>
+	[Serializable]
+	[XmlType(name = "CipherData")]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+	[IKVM.Attributes.Implements(new string[]
+	{
+		"java.io.Serializable"
+	})]
+	public class CipherData : object, java.io.Serializable.__Interface, ISerializable
+	{
+		public CipherData()
+		{
+		}
+
+		[HideFromJava]
+		[SecurityCritical]
+		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, i);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo i, StreamingContext v)
+		{
+			this.GetObjectData(i, v);
+		}
+
+		[HideFromJava]
+		protected CipherData(SerializationInfo i, StreamingContext v)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, i);
+		}
+
+		private const long serialVersionUID = 1L;
+	}
+}

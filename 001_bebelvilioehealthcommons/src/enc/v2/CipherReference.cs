@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.Serialization;
+using System.Security;
+using IKVM.Attributes;
+using javax.xml.bind.annotation;
+
+namespace be.belvilio.ehealth.commons.enc.v2
+{
+	/// <summary>
+	/// Reference to cipher data held elsewhere.
+	/// </summary>
+	[Serializable]
+	[XmlType(name = "CipherReference")]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+	[IKVM.Attributes.Implements(new string[]
+	{
+		"java.io.Serializable"
+	})]
+	public class CipherReference : object, java.io.Serializable.__Interface, ISerializable
+	{
+		public CipherReference()
+		{
+		}
+
+		[HideFromJava]
+		[SecurityCritical]
+		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, i);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo i, StreamingContext v)
+		{
+			this.GetObjectData(i, v);
+		}
+
+		[HideFromJava]
+		protected CipherReference(SerializationInfo i, StreamingContext v)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, i);
+		}
+
+		private const long serialVersionUID = 1L;
+	}
+}
