@@ -7,8 +7,8 @@ using javax.xml.bind.annotation;
 namespace be.belvilio.ehealth.commons.protocol.v2
 {
 	/// <summary>
-	/// Paged response carrying the inherited required Status plus the Offset and MaxElements that
-	/// were applied.
+	/// Paged response carrying the inherited Id, InResponseTo and IssueInstant plus the Offset and
+	/// MaxElements that were applied; PaginationStatusResponseType is the paged one with a Status.
 	/// </summary>
 	[Serializable]
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
@@ -21,7 +21,7 @@ namespace be.belvilio.ehealth.commons.protocol.v2
 	{
 		private const long serialVersionUID = 1L;
 
-		// Attributes, not elements, so they stay outside ResponseType's propOrder of status.
+		// Attributes, not elements, so no propOrder lists them.
 		[XmlAttribute(name = "Offset", required = true)]
 		protected internal int offset;
 
