@@ -75,21 +75,21 @@ namespace be.belvilio.ehealth.commons._1_0.core
         // Serializes both the text and the language through the Java serialization bridge.
         [SecurityCritical]
         [HideFromJava]
-        protected virtual void GetObjectData(SerializationInfo obj0, StreamingContext obj1)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            Serialization.writeObject(this, obj0);
+            Serialization.writeObject(this, info);
         }
 
-        void ISerializable.GetObjectData(SerializationInfo obj0, StreamingContext obj1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            this.GetObjectData(obj0, obj1);
+            this.GetObjectData(info, context);
         }
 
         // Restores the fields from the SerializationInfo written by GetObjectData.
         [HideFromJava]
-        protected LocalisedString(SerializationInfo obj0, StreamingContext obj1)
+        protected LocalisedString(SerializationInfo info, StreamingContext context)
         {
-            Serialization.readObject(this, obj0);
+            Serialization.readObject(this, info);
         }
     }
 }

@@ -25,20 +25,20 @@ namespace be.belvilio.ehealth.commons.core.v2
 
         [HideFromJava]
         [SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo obj0, StreamingContext obj1)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            Serialization.writeObject(this, obj0);
+            Serialization.writeObject(this, info);
         }
 
-        void ISerializable.GetObjectData(SerializationInfo obj0, StreamingContext obj1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            this.GetObjectData(obj0, obj1);
+            this.GetObjectData(info, context);
         }
 
         [HideFromJava]
-        protected Author(SerializationInfo obj0, StreamingContext obj1)
+        protected Author(SerializationInfo info, StreamingContext context)
         {
-            Serialization.readObject(this, obj0);
+            Serialization.readObject(this, info);
         }
     }
 }

@@ -80,24 +80,24 @@ namespace be.belvilio.ehealth.commons.enc.v2
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			// IKVM writes the Java-serializable fields into the .NET SerializationInfo, keeping
 			// both serialization paths in step.
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo i, StreamingContext v)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(i, v);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected Key(SerializationInfo i, StreamingContext v)
+		protected Key(SerializationInfo info, StreamingContext context)
 		{
 			// Read back with the same IKVM helper, so a renamed field would break objects already
 			// stored.
-			global::ikvm.@internal.Serialization.readObject(this, i);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 
 		private const long serialVersionUID = 1L;

@@ -32,23 +32,23 @@ namespace be.belvilio.ehealth.commons.protocol.v1
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			// Subclasses inherit this path, so their fields are also written by the IKVM helper.
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo i, StreamingContext v)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(i, v);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected RequestType(SerializationInfo i, StreamingContext v)
+		protected RequestType(SerializationInfo info, StreamingContext context)
 		{
-			// Subclass deserialization constructors call this one through base(i, v) and do no
-			// reading of their own.
-			global::ikvm.@internal.Serialization.readObject(this, i);
+			// Subclass deserialization constructors call this one through base(info, context) and do
+			// no reading of their own.
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 
 		private const long serialVersionUID = 1L;

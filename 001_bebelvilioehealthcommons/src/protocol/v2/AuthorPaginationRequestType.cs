@@ -80,7 +80,7 @@ namespace be.belvilio.ehealth.commons.protocol.v2
 		// Field restoration happens in the base constructor chain, through RequestType's IKVM
 		// reader.
 		[HideFromJava]
-		protected AuthorPaginationRequestType(SerializationInfo i, StreamingContext v) : base(i, v)
+		protected AuthorPaginationRequestType(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 	}

@@ -64,7 +64,7 @@ namespace be.belvilio.ehealth.commons.protocol.v2
 
 		// Relies on the RequestType constructor to restore the author through IKVM.
 		[HideFromJava]
-		protected AuthorRequestType(SerializationInfo i, StreamingContext v) : base(i, v)
+		protected AuthorRequestType(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 	}

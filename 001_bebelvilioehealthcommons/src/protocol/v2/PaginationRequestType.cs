@@ -78,7 +78,7 @@ namespace be.belvilio.ehealth.commons.protocol.v2
 
 		// Fields are restored in RequestType's constructor through the IKVM reader.
 		[HideFromJava]
-		protected PaginationRequestType(SerializationInfo i, StreamingContext v) : base(i, v)
+		protected PaginationRequestType(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 	}

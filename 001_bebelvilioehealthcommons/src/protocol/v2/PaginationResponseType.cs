@@ -78,7 +78,7 @@ namespace be.belvilio.ehealth.commons.protocol.v2
 
 		// Restoration goes through ResponseType's IKVM reader, which covers these fields as well.
 		[HideFromJava]
-		protected PaginationResponseType(SerializationInfo i, StreamingContext v) : base(i, v)
+		protected PaginationResponseType(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 	}

@@ -69,7 +69,7 @@ namespace be.belvilio.ehealth.commons.protocol.v2
         private const long serialVersionUID = 1L;
 
         [HideFromJava]
-        protected PaginationStatusResponseType(SerializationInfo obj0, StreamingContext obj1) : base(obj0, obj1)
+        protected PaginationStatusResponseType(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }

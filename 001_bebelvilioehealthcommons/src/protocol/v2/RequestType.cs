@@ -88,22 +88,22 @@ namespace be.belvilio.ehealth.commons.protocol.v2
         // the same field state.
         [HideFromJava]
         [SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo obj0, StreamingContext obj1)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            Serialization.writeObject(this, obj0);
+            Serialization.writeObject(this, info);
         }
 
-        void ISerializable.GetObjectData(SerializationInfo obj0, StreamingContext obj1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            this.GetObjectData(obj0, obj1);
+            this.GetObjectData(info, context);
         }
 
         // Deserialization constructor used by .NET formatters; subclasses chain to it through
-        // base(obj0, obj1).
+        // base(info, context).
         [HideFromJava]
-        protected RequestType(SerializationInfo obj0, StreamingContext obj1)
+        protected RequestType(SerializationInfo info, StreamingContext context)
         {
-            Serialization.readObject(this, obj0);
+            Serialization.readObject(this, info);
         }
     }
 }

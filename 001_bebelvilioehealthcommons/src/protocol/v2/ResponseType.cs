@@ -110,9 +110,9 @@ namespace be.belvilio.ehealth.commons.protocol.v2
         // inherit this without overriding it.
         [HideFromJava]
         [SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo obj0, StreamingContext obj1)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            Serialization.writeObject(this, obj0);
+            Serialization.writeObject(this, info);
         }
 
         void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -121,9 +121,9 @@ namespace be.belvilio.ehealth.commons.protocol.v2
         }
 
         [HideFromJava]
-        protected ResponseType(SerializationInfo obj0, StreamingContext obj1)
+        protected ResponseType(SerializationInfo info, StreamingContext context)
         {
-            Serialization.readObject(this, obj0);
+            Serialization.readObject(this, info);
         }
     }
 }

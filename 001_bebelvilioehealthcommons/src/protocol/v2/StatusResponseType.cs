@@ -53,7 +53,7 @@ namespace be.belvilio.ehealth.commons.protocol.v2
         private const long serialVersionUID = 1L;
 
         [HideFromJava]
-        protected StatusResponseType(SerializationInfo obj0, StreamingContext obj1) : base(obj0, obj1)
+        protected StatusResponseType(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
