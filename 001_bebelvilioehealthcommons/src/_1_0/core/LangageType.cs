@@ -29,7 +29,7 @@ namespace be.belvilio.ehealth.commons._1_0.core
 
         [Signature("()V")]
         [LineNumberTable(34)]
-        private LangageType(string str, int i) : base(str, i)
+        private LangageType(string name, int ordinal) : base(name, ordinal)
         {
             GC.KeepAlive(this);
         }
