@@ -73,9 +73,9 @@ namespace be.belvilio.ehealth.commons.enc.v2
 		}
 
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(Key i)
+		public static implicit operator java.io.Serializable(Key value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 
 		[HideFromJava]

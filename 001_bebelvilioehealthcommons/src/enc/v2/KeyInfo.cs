@@ -97,9 +97,9 @@ namespace be.belvilio.ehealth.commons.enc.v2
 		}
 
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(KeyInfo i)
+		public static implicit operator java.io.Serializable(KeyInfo value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 
 		[HideFromJava]

@@ -25,9 +25,9 @@ namespace be.belvilio.ehealth.commons.protocol.v1
 		}
 
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(RequestType i)
+		public static implicit operator java.io.Serializable(RequestType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 
 		[HideFromJava]

@@ -74,9 +74,9 @@ namespace be.belvilio.ehealth.commons.protocol.v1
 		}
 
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(ResponseType i)
+		public static implicit operator java.io.Serializable(ResponseType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 
 		[HideFromJava]

@@ -72,9 +72,9 @@ namespace be.belvilio.ehealth.commons.protocol.v2
 		}
 
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(AuthorPaginationRequestType i)
+		public static implicit operator java.io.Serializable(AuthorPaginationRequestType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 
 		// Field restoration happens in the base constructor chain, through RequestType's IKVM

@@ -57,9 +57,9 @@ namespace be.belvilio.ehealth.commons.protocol.v2
 		}
 
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(AuthorRequestType i)
+		public static implicit operator java.io.Serializable(AuthorRequestType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 
 		// Relies on the RequestType constructor to restore the author through IKVM.

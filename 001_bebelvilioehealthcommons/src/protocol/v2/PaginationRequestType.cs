@@ -71,9 +71,9 @@ namespace be.belvilio.ehealth.commons.protocol.v2
 		}
 
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(PaginationRequestType i)
+		public static implicit operator java.io.Serializable(PaginationRequestType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 
 		// Fields are restored in RequestType's constructor through the IKVM reader.

@@ -71,9 +71,9 @@ namespace be.belvilio.ehealth.commons.protocol.v2
 		}
 
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(PaginationResponseType i)
+		public static implicit operator java.io.Serializable(PaginationResponseType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 
 		// Restoration goes through ResponseType's IKVM reader, which covers these fields as well.
