@@ -53,11 +53,7 @@ namespace tests
 			};
 			foreach ((Func<java.util.List> getter, object item) in lists)
 			{
-				java.util.List list = getter();
-				list.add(item);
-				Assert.Same(list, getter());
-				Assert.Equal(1, getter().size());
-				Assert.Same(item, getter().get(0));
+				LiveLists.AssertHandsOutOneLiveList(getter, item);
 			}
 		}
 

@@ -70,12 +70,7 @@ namespace tests
 			};
 			foreach (Func<java.util.List> getter in getters)
 			{
-				java.util.List list = getter();
-				Assert.Equal(0, list.size());
-				object item = new java.lang.Object();
-				list.add(item);
-				Assert.Same(list, getter());
-				Assert.Same(item, getter().get(0));
+				LiveLists.AssertHandsOutOneLiveList(getter, new java.lang.Object());
 			}
 		}
 
